@@ -6,12 +6,6 @@ namespace Ice.Contracts
     using System.CodeDom.Compiler;
     using Ice;
     using Ice.Lib;
-    using Ice.Lib.Framework;
-    using Ice.Lib.ExtendedProps;
-    using Ice.Lib.Searches;
-    using Ice.Contracts.BO;
-    using Ice.BO;
-    using Ice.Data;
     using Ice.Common;
     using Ice.Tablesets;
     

@@ -6,10 +6,6 @@ namespace Ice.Tablesets
     using System.Runtime.Serialization;
     using Ice;
     using Ice.Lib;
-    using Ice.Lib.Framework;
-    using Ice.Lib.ExtendedProps;
-    using Ice.Lib.Searching;
-    using Ice.Bpl;
     using Ice.Tablesets;
     using System.ServiceModel;
     using System.Runtime.Serialization.Json;
