@@ -78,9 +78,9 @@ namespace Ice.Services.Lib
             {
                 List<ESIndexBAQFieldRow> fields = BaqRows(this._indexes, baq.SearchIndexName, baq.QueryID).OfType<ESIndexBAQFieldRow>().ToList();
                 string[] keyFields = fields.Where(field => field.KeyPosition >= 0).OrderBy(field => field.KeyPosition).Select(field => field.FieldName).ToArray();
+                DataTable source = catalog.Tables[baq.QueryID];
                 foreach (string company in Companies(index))
                 {
-                    DataTable source = catalog.Tables[baq.QueryID];
                     if (source == null)
                     {
                         build.Exceptions++;
