@@ -76,7 +76,7 @@ namespace Ice.Services.Lib
             var words = new HashSet<string>();
             foreach (ESIndexBAQRow baq in BaqRows(this._indexes, index.SearchIndexName, null).OfType<ESIndexBAQRow>().ToList())
             {
-                List<ESIndexBAQFieldRow> fields = BaqRows(this._indexes, baq.SearchIndexName, baq.QueryID).OfType<ESIndexBAQFieldRow>().ToList();
+                List<ESIndexBAQFieldRow> fields = this.Fields(baq);
                 string[] keyFields = fields.Where(field => field.KeyPosition >= 0).OrderBy(field => field.KeyPosition).Select(field => field.FieldName).ToArray();
                 DataTable source = catalog.Tables[baq.QueryID];
                 foreach (string company in Companies(index))
@@ -329,6 +329,11 @@ namespace Ice.Services.Lib
                 ?? throw Fault("Index " + index.SearchIndexName + " holds no BAQ " + queryId + ".");
         }
 
+        private List<ESIndexBAQFieldRow> Fields(ESIndexBAQRow baq)
+        {
+            return BaqRows(this._indexes, baq.SearchIndexName, baq.QueryID).OfType<ESIndexBAQFieldRow>().ToList();
+        }
+
         private DataSet ReadCatalog()
         {
             var catalog = new DataSet();
@@ -344,6 +349,14 @@ namespace Ice.Services.Lib
         private static string Text(DataRow row, string column)
         {
             return row.Table.Columns.Contains(column) ? row[column].ToString() : string.Empty;
+        }
+
+        /// <summary>
+        /// The catalog's row of a BAQ in a company, or null.
+        /// </summary>
+        private static DataRow CatalogBaq(DataSet catalog, string queryId, string company)
+        {
+            return Rows(catalog, "ESIndexBAQ").FirstOrDefault(row => Same(Text(row, "QueryID"), queryId) && Same(Text(row, "Company"), company));
         }
 
         /// <summary>
@@ -373,7 +386,7 @@ namespace Ice.Services.Lib
         /// </summary>
         private static ESIndexTableset ReadBaq(DataSet catalog, string indexName, string queryId, string company)
         {
-            DataRow source = Rows(catalog, "ESIndexBAQ").FirstOrDefault(row => Same(Text(row, "QueryID"), queryId) && Same(Text(row, "Company"), company))
+            DataRow source = CatalogBaq(catalog, queryId, company)
                 ?? throw Fault("The catalog has no BAQ " + queryId + " in company " + company + ".");
             var baq = new ESIndexTableset();
             foreach (DataRow row in new[] { source }.Concat(Definition(catalog, queryId)))
@@ -390,8 +403,8 @@ namespace Ice.Services.Lib
 
         private IEnumerable<string> Problems(DataSet catalog, ESIndexBAQRow baq)
         {
-            List<ESIndexBAQFieldRow> fields = BaqRows(this._indexes, baq.SearchIndexName, baq.QueryID).OfType<ESIndexBAQFieldRow>().ToList();
-            if (!Rows(catalog, "ESIndexBAQ").Any(row => Same(Text(row, "QueryID"), baq.QueryID) && Same(Text(row, "Company"), baq.Company)))
+            List<ESIndexBAQFieldRow> fields = this.Fields(baq);
+            if (CatalogBaq(catalog, baq.QueryID, baq.Company) == null)
             {
                 yield return "The BAQ is no longer in the catalog.";
             }
