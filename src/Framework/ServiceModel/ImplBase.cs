@@ -146,7 +146,7 @@ namespace Brironix.ServiceModel.Channels
         {
             if (value is DataSet dataSet)
             {
-                return dataSet.GetXml();
+                return DataTracer.TraceDataSetsSwitch.TraceInfo ? dataSet.GetXml() : dataSet.GetXmlSchema();
             }
             if (value is IEnumerable values && !(value is string))
             {
