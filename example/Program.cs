@@ -35,7 +35,10 @@ namespace Ice.Proxy.Example
             proxy.AddBaq(name, (string)baq["QueryID"], (string)baq["Company"]);
 
             Guid build = proxy.BuildIndex(name);
-            Console.Write(new StreamReader(proxy.GetBuildLog(build)).ReadToEnd());
+            using (var reader = new StreamReader(proxy.GetBuildLog(build)))
+            {
+                Console.Write(reader.ReadToEnd());
+            }
             foreach (DataRow done in proxy.GetBuildHistory(name).Tables["ESIndexLog"].Rows)
             {
                 Console.WriteLine("History: build " + done["BuildID"] + " started " + done["Start"] + ": " + done["CrawlRecords"] + " rows read, "
