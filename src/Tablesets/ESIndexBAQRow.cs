@@ -50,7 +50,7 @@ namespace Ice.Tablesets
 		public override void InitializeRow()
 		{
 			base.InitializeRow();
-			base.CreateSpecificProperties(17);
+			base.CreateSpecificProperties((int)ESIndexBAQRowColumnName.SpecifiedProperties);
 			InitializeValues(this);
 		}
 		[DataMember]
@@ -66,7 +66,7 @@ namespace Ice.Tablesets
 				this._SearchIndexName = value;
 				if (this._trackChanges)
                 {
-					SetSpecifiedProperty(0, true);
+					SetSpecifiedProperty((int)ESIndexBAQRowColumnName.SearchIndexName, true);
 				}
 			}
 		}
@@ -75,7 +75,7 @@ namespace Ice.Tablesets
 			this._SearchIndexName = string.Empty;
 			if (this._trackChanges)
             {
-				SetSpecifiedProperty(0, false);
+				SetSpecifiedProperty((int)ESIndexBAQRowColumnName.SearchIndexName, false);
 			}
 		}
 		[DataMember]
@@ -91,7 +91,7 @@ namespace Ice.Tablesets
 				this._QueryID = value;
 				if (this._trackChanges)
                 {
-					SetSpecifiedProperty(1, true);
+					SetSpecifiedProperty((int)ESIndexBAQRowColumnName.QueryID, true);
 				}
 			}
 		}
@@ -100,7 +100,7 @@ namespace Ice.Tablesets
 			this._QueryID = string.Empty;
 			if (this._trackChanges)
             {
-				SetSpecifiedProperty(1, false);
+				SetSpecifiedProperty((int)ESIndexBAQRowColumnName.QueryID, false);
 			}
 		}
 		[DataMember]
@@ -116,7 +116,7 @@ namespace Ice.Tablesets
 				this._Company = value;
 				if (this._trackChanges)
                 {
-					SetSpecifiedProperty(2, true);
+					SetSpecifiedProperty((int)ESIndexBAQRowColumnName.Company, true);
 				}
 			}
 		}
@@ -125,7 +125,7 @@ namespace Ice.Tablesets
 			this._Company = string.Empty;
 			if (this._trackChanges)
             {
-				SetSpecifiedProperty(2, false);
+				SetSpecifiedProperty((int)ESIndexBAQRowColumnName.Company, false);
 			}
 		}
 		[DataMember]
@@ -141,7 +141,7 @@ namespace Ice.Tablesets
 				this._TitleTemplate = value;
 				if (this._trackChanges)
                 {
-					SetSpecifiedProperty(3, true);
+					SetSpecifiedProperty((int)ESIndexBAQRowColumnName.TitleTemplate, true);
 				}
 			}
 		}
@@ -150,7 +150,7 @@ namespace Ice.Tablesets
 			this._TitleTemplate = string.Empty;
 			if (this._trackChanges)
             {
-				SetSpecifiedProperty(3, false);
+				SetSpecifiedProperty((int)ESIndexBAQRowColumnName.TitleTemplate, false);
 			}
 		}
 		[DataMember]
@@ -166,7 +166,7 @@ namespace Ice.Tablesets
 				this._PluralDescription = value;
 				if (this._trackChanges)
                 {
-					SetSpecifiedProperty(4, true);
+					SetSpecifiedProperty((int)ESIndexBAQRowColumnName.PluralDescription, true);
 				}
 			}
 		}
@@ -175,7 +175,7 @@ namespace Ice.Tablesets
 			this._PluralDescription = string.Empty;
 			if (this._trackChanges)
             {
-				SetSpecifiedProperty(4, false);
+				SetSpecifiedProperty((int)ESIndexBAQRowColumnName.PluralDescription, false);
 			}
 		}
 		[DataMember]
@@ -191,7 +191,7 @@ namespace Ice.Tablesets
 				this._Ranking = value;
 				if (this._trackChanges)
                 {
-					SetSpecifiedProperty(5, true);
+					SetSpecifiedProperty((int)ESIndexBAQRowColumnName.Ranking, true);
 				}
 			}
 		}
@@ -200,7 +200,7 @@ namespace Ice.Tablesets
 			this._Ranking = 0;
 			if (this._trackChanges)
             {
-				SetSpecifiedProperty(5, false);
+				SetSpecifiedProperty((int)ESIndexBAQRowColumnName.Ranking, false);
 			}
 		}
 		[DataMember]
@@ -216,7 +216,7 @@ namespace Ice.Tablesets
 				this._PrimaryTable = value;
 				if (this._trackChanges)
                 {
-					SetSpecifiedProperty(6, true);
+					SetSpecifiedProperty((int)ESIndexBAQRowColumnName.PrimaryTable, true);
 				}
 			}
 		}
@@ -225,7 +225,7 @@ namespace Ice.Tablesets
 			this._PrimaryTable = string.Empty;
 			if (this._trackChanges)
             {
-				SetSpecifiedProperty(6, false);
+				SetSpecifiedProperty((int)ESIndexBAQRowColumnName.PrimaryTable, false);
 			}
 		}
 		[DataMember]
@@ -241,7 +241,7 @@ namespace Ice.Tablesets
 				this._LikeField = value;
 				if (this._trackChanges)
                 {
-					SetSpecifiedProperty(7, true);
+					SetSpecifiedProperty((int)ESIndexBAQRowColumnName.LikeField, true);
 				}
 			}
 		}
@@ -250,7 +250,7 @@ namespace Ice.Tablesets
 			this._LikeField = string.Empty;
 			if (this._trackChanges)
             {
-				SetSpecifiedProperty(7, false);
+				SetSpecifiedProperty((int)ESIndexBAQRowColumnName.LikeField, false);
 			}
 		}
 		[DataMember]
@@ -266,7 +266,7 @@ namespace Ice.Tablesets
 				this._Tags = value;
 				if (this._trackChanges)
                 {
-					SetSpecifiedProperty(8, true);
+					SetSpecifiedProperty((int)ESIndexBAQRowColumnName.Tags, true);
 				}
 			}
 		}
@@ -275,7 +275,7 @@ namespace Ice.Tablesets
 			this._Tags = string.Empty;
 			if (this._trackChanges)
             {
-				SetSpecifiedProperty(8, false);
+				SetSpecifiedProperty((int)ESIndexBAQRowColumnName.Tags, false);
 			}
 		}
 		[DataMember]
@@ -291,7 +291,7 @@ namespace Ice.Tablesets
 				this._DisplayName = value;
 				if (this._trackChanges)
                 {
-					SetSpecifiedProperty(9, true);
+					SetSpecifiedProperty((int)ESIndexBAQRowColumnName.DisplayName, true);
 				}
 			}
 		}
@@ -300,7 +300,7 @@ namespace Ice.Tablesets
 			this._DisplayName = string.Empty;
 			if (this._trackChanges)
             {
-				SetSpecifiedProperty(9, false);
+				SetSpecifiedProperty((int)ESIndexBAQRowColumnName.DisplayName, false);
 			}
 		}
 		[DataMember]
@@ -316,7 +316,7 @@ namespace Ice.Tablesets
 				this._QueryDescription = value;
 				if (this._trackChanges)
                 {
-					SetSpecifiedProperty(10, true);
+					SetSpecifiedProperty((int)ESIndexBAQRowColumnName.QueryDescription, true);
 				}
 			}
 		}
@@ -325,7 +325,7 @@ namespace Ice.Tablesets
 			this._QueryDescription = string.Empty;
 			if (this._trackChanges)
             {
-				SetSpecifiedProperty(10, false);
+				SetSpecifiedProperty((int)ESIndexBAQRowColumnName.QueryDescription, false);
 			}
 		}
 		[DataMember]
@@ -341,7 +341,7 @@ namespace Ice.Tablesets
 				this._ExternalQuery = value;
 				if (this._trackChanges)
                 {
-					SetSpecifiedProperty(11, true);
+					SetSpecifiedProperty((int)ESIndexBAQRowColumnName.ExternalQuery, true);
 				}
 			}
 		}
@@ -350,7 +350,7 @@ namespace Ice.Tablesets
 			this._ExternalQuery = false;
 			if (this._trackChanges)
             {
-				SetSpecifiedProperty(11, false);
+				SetSpecifiedProperty((int)ESIndexBAQRowColumnName.ExternalQuery, false);
 			}
 		}
 		[DataMember]
@@ -366,7 +366,7 @@ namespace Ice.Tablesets
 				this._UpdatableQuery = value;
 				if (this._trackChanges)
                 {
-					SetSpecifiedProperty(12, true);
+					SetSpecifiedProperty((int)ESIndexBAQRowColumnName.UpdatableQuery, true);
 				}
 			}
 		}
@@ -375,7 +375,7 @@ namespace Ice.Tablesets
 			this._UpdatableQuery = false;
 			if (this._trackChanges)
             {
-				SetSpecifiedProperty(12, false);
+				SetSpecifiedProperty((int)ESIndexBAQRowColumnName.UpdatableQuery, false);
 			}
 		}
 		[DataMember]
@@ -391,7 +391,7 @@ namespace Ice.Tablesets
 				this._QueryPhrase = value;
 				if (this._trackChanges)
                 {
-					SetSpecifiedProperty(13, true);
+					SetSpecifiedProperty((int)ESIndexBAQRowColumnName.QueryPhrase, true);
 				}
 			}
 		}
@@ -400,7 +400,7 @@ namespace Ice.Tablesets
 			this._QueryPhrase = string.Empty;
 			if (this._trackChanges)
             {
-				SetSpecifiedProperty(13, false);
+				SetSpecifiedProperty((int)ESIndexBAQRowColumnName.QueryPhrase, false);
 			}
 		}
 		[DataMember]
@@ -416,7 +416,7 @@ namespace Ice.Tablesets
 				this._FileChecksum = value;
 				if (this._trackChanges)
                 {
-					SetSpecifiedProperty(14, true);
+					SetSpecifiedProperty((int)ESIndexBAQRowColumnName.FileChecksum, true);
 				}
 			}
 		}
@@ -425,7 +425,7 @@ namespace Ice.Tablesets
 			this._FileChecksum = string.Empty;
 			if (this._trackChanges)
             {
-				SetSpecifiedProperty(14, false);
+				SetSpecifiedProperty((int)ESIndexBAQRowColumnName.FileChecksum, false);
 			}
 		}
 		[DataMember]
@@ -441,7 +441,7 @@ namespace Ice.Tablesets
 				this._SysRowID = value;
 				if (this._trackChanges)
                 {
-					SetSpecifiedProperty(15, true);
+					SetSpecifiedProperty((int)ESIndexBAQRowColumnName.SysRowID, true);
 				}
 			}
 		}
@@ -450,7 +450,7 @@ namespace Ice.Tablesets
 			this._SysRowID = System.Guid.Empty;
 			if (this._trackChanges)
             {
-				SetSpecifiedProperty(15, false);
+				SetSpecifiedProperty((int)ESIndexBAQRowColumnName.SysRowID, false);
 			}
 		}
 		[DataMember]
@@ -466,7 +466,7 @@ namespace Ice.Tablesets
 				this._RowMod = value;
 				if (this._trackChanges)
                 {
-					SetSpecifiedProperty(16, true);
+					SetSpecifiedProperty((int)ESIndexBAQRowColumnName.RowMod, true);
 				}
 			}
 		}

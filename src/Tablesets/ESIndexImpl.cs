@@ -278,7 +278,7 @@ namespace Ice.Tablesets
         public override void InitializeRow()
         {
             base.InitializeRow();
-            base.CreateSpecificProperties(17);
+            base.CreateSpecificProperties((int)ESIndexRowColumnName.SpecifiedProperties);
             ESIndexRow.InitializeValues(this);
         }
         
@@ -293,14 +293,14 @@ namespace Ice.Tablesets
             set
             {
                 this._SearchIndexName = value;
-                if (_trackChanges) this.SetSpecifiedProperty(0, true);
+                if (_trackChanges) this.SetSpecifiedProperty((int)ESIndexRowColumnName.SearchIndexName, true);
             }
         }
         
         public void SetSearchIndexNameUnspecified()
         {
             _SearchIndexName = string.Empty;
-            if (_trackChanges) this.SetSpecifiedProperty(0, false);
+            if (_trackChanges) this.SetSpecifiedProperty((int)ESIndexRowColumnName.SearchIndexName, false);
         }
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -314,14 +314,14 @@ namespace Ice.Tablesets
             set
             {
                 this._TemplateName = value;
-                if (_trackChanges) this.SetSpecifiedProperty(1, true);
+                if (_trackChanges) this.SetSpecifiedProperty((int)ESIndexRowColumnName.TemplateName, true);
             }
         }
         
         public void SetTemplateNameUnspecified()
         {
             _TemplateName = string.Empty;
-            if (_trackChanges) this.SetSpecifiedProperty(1, false);
+            if (_trackChanges) this.SetSpecifiedProperty((int)ESIndexRowColumnName.TemplateName, false);
         }
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -335,14 +335,14 @@ namespace Ice.Tablesets
             set
             {
                 this._CompanyList = value;
-                if (_trackChanges) this.SetSpecifiedProperty(2, true);
+                if (_trackChanges) this.SetSpecifiedProperty((int)ESIndexRowColumnName.CompanyList, true);
             }
         }
         
         public void SetCompanyListUnspecified()
         {
             _CompanyList = string.Empty;
-            if (_trackChanges) this.SetSpecifiedProperty(2, false);
+            if (_trackChanges) this.SetSpecifiedProperty((int)ESIndexRowColumnName.CompanyList, false);
         }
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -356,14 +356,14 @@ namespace Ice.Tablesets
             set
             {
                 this._AzureDirectoryID = value;
-                if (_trackChanges) this.SetSpecifiedProperty(3, true);
+                if (_trackChanges) this.SetSpecifiedProperty((int)ESIndexRowColumnName.AzureDirectoryID, true);
             }
         }
         
         public void SetAzureDirectoryIDUnspecified()
         {
             _AzureDirectoryID = string.Empty;
-            if (_trackChanges) this.SetSpecifiedProperty(3, false);
+            if (_trackChanges) this.SetSpecifiedProperty((int)ESIndexRowColumnName.AzureDirectoryID, false);
         }
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -377,14 +377,14 @@ namespace Ice.Tablesets
             set
             {
                 this._AzureNativeAppID = value;
-                if (_trackChanges) this.SetSpecifiedProperty(4, true);
+                if (_trackChanges) this.SetSpecifiedProperty((int)ESIndexRowColumnName.AzureNativeAppID, true);
             }
         }
         
         public void SetAzureNativeAppIDUnspecified()
         {
             _AzureNativeAppID = string.Empty;
-            if (_trackChanges) this.SetSpecifiedProperty(4, false);
+            if (_trackChanges) this.SetSpecifiedProperty((int)ESIndexRowColumnName.AzureNativeAppID, false);
         }
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -398,14 +398,14 @@ namespace Ice.Tablesets
             set
             {
                 this._AzureWebAppID = value;
-                if (_trackChanges) this.SetSpecifiedProperty(5, true);
+                if (_trackChanges) this.SetSpecifiedProperty((int)ESIndexRowColumnName.AzureWebAppID, true);
             }
         }
         
         public void SetAzureWebAppIDUnspecified()
         {
             _AzureWebAppID = string.Empty;
-            if (_trackChanges) this.SetSpecifiedProperty(5, false);
+            if (_trackChanges) this.SetSpecifiedProperty((int)ESIndexRowColumnName.AzureWebAppID, false);
         }
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -419,14 +419,14 @@ namespace Ice.Tablesets
             set
             {
                 this._Binding = value;
-                if (_trackChanges) this.SetSpecifiedProperty(6, true);
+                if (_trackChanges) this.SetSpecifiedProperty((int)ESIndexRowColumnName.Binding, true);
             }
         }
         
         public void SetBindingUnspecified()
         {
             _Binding = string.Empty;
-            if (_trackChanges) this.SetSpecifiedProperty(6, false);
+            if (_trackChanges) this.SetSpecifiedProperty((int)ESIndexRowColumnName.Binding, false);
         }
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -440,14 +440,14 @@ namespace Ice.Tablesets
             set
             {
                 this._DNSIdentity = value;
-                if (_trackChanges) this.SetSpecifiedProperty(7, true);
+                if (_trackChanges) this.SetSpecifiedProperty((int)ESIndexRowColumnName.DNSIdentity, true);
             }
         }
         
         public void SetDNSIdentityUnspecified()
         {
             _DNSIdentity = string.Empty;
-            if (_trackChanges) this.SetSpecifiedProperty(7, false);
+            if (_trackChanges) this.SetSpecifiedProperty((int)ESIndexRowColumnName.DNSIdentity, false);
         }
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -461,14 +461,14 @@ namespace Ice.Tablesets
             set
             {
                 this._BrironixPassword = value;
-                if (_trackChanges) this.SetSpecifiedProperty(8, true);
+                if (_trackChanges) this.SetSpecifiedProperty((int)ESIndexRowColumnName.BrironixPassword, true);
             }
         }
         
         public void SetBrironixPasswordUnspecified()
         {
             _BrironixPassword = string.Empty;
-            if (_trackChanges) this.SetSpecifiedProperty(8, false);
+            if (_trackChanges) this.SetSpecifiedProperty((int)ESIndexRowColumnName.BrironixPassword, false);
         }
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -482,14 +482,14 @@ namespace Ice.Tablesets
             set
             {
                 this._BrironixUser = value;
-                if (_trackChanges) this.SetSpecifiedProperty(9, true);
+                if (_trackChanges) this.SetSpecifiedProperty((int)ESIndexRowColumnName.BrironixUser, true);
             }
         }
         
         public void SetBrironixUserUnspecified()
         {
             _BrironixUser = string.Empty;
-            if (_trackChanges) this.SetSpecifiedProperty(9, false);
+            if (_trackChanges) this.SetSpecifiedProperty((int)ESIndexRowColumnName.BrironixUser, false);
         }
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -503,14 +503,14 @@ namespace Ice.Tablesets
             set
             {
                 this._OperationTimeout = value;
-                if (_trackChanges) this.SetSpecifiedProperty(10, true);
+                if (_trackChanges) this.SetSpecifiedProperty((int)ESIndexRowColumnName.OperationTimeout, true);
             }
         }
         
         public void SetOperationTimeoutUnspecified()
         {
             _OperationTimeout = 0;
-            if (_trackChanges) this.SetSpecifiedProperty(10, false);
+            if (_trackChanges) this.SetSpecifiedProperty((int)ESIndexRowColumnName.OperationTimeout, false);
         }
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -524,14 +524,14 @@ namespace Ice.Tablesets
             set
             {
                 this._UseCertificate = value;
-                if (_trackChanges) this.SetSpecifiedProperty(11, true);
+                if (_trackChanges) this.SetSpecifiedProperty((int)ESIndexRowColumnName.UseCertificate, true);
             }
         }
         
         public void SetUseCertificateUnspecified()
         {
             _UseCertificate = false;
-            if (_trackChanges) this.SetSpecifiedProperty(11, false);
+            if (_trackChanges) this.SetSpecifiedProperty((int)ESIndexRowColumnName.UseCertificate, false);
         }
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -545,14 +545,14 @@ namespace Ice.Tablesets
             set
             {
                 this._AppServerURL = value;
-                if (_trackChanges) this.SetSpecifiedProperty(12, true);
+                if (_trackChanges) this.SetSpecifiedProperty((int)ESIndexRowColumnName.AppServerURL, true);
             }
         }
         
         public void SetAppServerURLUnspecified()
         {
             _AppServerURL = string.Empty;
-            if (_trackChanges) this.SetSpecifiedProperty(12, false);
+            if (_trackChanges) this.SetSpecifiedProperty((int)ESIndexRowColumnName.AppServerURL, false);
         }
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -566,14 +566,14 @@ namespace Ice.Tablesets
             set
             {
                 this._SearchURL = value;
-                if (_trackChanges) this.SetSpecifiedProperty(13, true);
+                if (_trackChanges) this.SetSpecifiedProperty((int)ESIndexRowColumnName.SearchURL, true);
             }
         }
         
         public void SetSearchURLUnspecified()
         {
             _SearchURL = string.Empty;
-            if (_trackChanges) this.SetSpecifiedProperty(13, false);
+            if (_trackChanges) this.SetSpecifiedProperty((int)ESIndexRowColumnName.SearchURL, false);
         }
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -587,14 +587,14 @@ namespace Ice.Tablesets
             set
             {
                 this._Status = value;
-                if (_trackChanges) this.SetSpecifiedProperty(14, true);
+                if (_trackChanges) this.SetSpecifiedProperty((int)ESIndexRowColumnName.Status, true);
             }
         }
         
         public void SetStatusUnspecified()
         {
             _Status = string.Empty;
-            if (_trackChanges) this.SetSpecifiedProperty(14, false);
+            if (_trackChanges) this.SetSpecifiedProperty((int)ESIndexRowColumnName.Status, false);
         }
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -608,14 +608,14 @@ namespace Ice.Tablesets
             set
             {
                 this._SysRowID = value;
-                if (_trackChanges) this.SetSpecifiedProperty(15, true);
+                if (_trackChanges) this.SetSpecifiedProperty((int)ESIndexRowColumnName.SysRowID, true);
             }
         }
         
         public void SetSysRowIDUnspecified()
         {
             _SysRowID = System.Guid.Empty;
-            if (_trackChanges) this.SetSpecifiedProperty(15, false);
+            if (_trackChanges) this.SetSpecifiedProperty((int)ESIndexRowColumnName.SysRowID, false);
         }
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -629,7 +629,7 @@ namespace Ice.Tablesets
             set
             {
                 this._RowMod = value;
-                if (_trackChanges) this.SetSpecifiedProperty(16, true);
+                if (_trackChanges) this.SetSpecifiedProperty((int)ESIndexRowColumnName.RowMod, true);
             }
         }
 

@@ -250,7 +250,7 @@ namespace Ice.Tablesets
         public override void InitializeRow()
         {
             base.InitializeRow();
-            base.CreateSpecificProperties(10);
+            base.CreateSpecificProperties((int)ESIndexLogRowColumnName.SpecifiedProperties);
             InitializeValues(this);
         }
         
@@ -272,7 +272,7 @@ namespace Ice.Tablesets
             {
                 this._BuildID = value;
                 if (_trackChanges) {
-                    this.SetSpecifiedProperty(0, true);
+                    this.SetSpecifiedProperty((int)ESIndexLogRowColumnName.BuildID, true);
                 }
             }
         }
@@ -283,7 +283,7 @@ namespace Ice.Tablesets
 		{
 			this._BuildID = System.Guid.Empty;
 			if ( this._trackChanges ) {
-				this.SetSpecifiedProperty(0, false);
+				this.SetSpecifiedProperty((int)ESIndexLogRowColumnName.BuildID, false);
 			}
 		}
         /// <summary>
@@ -302,7 +302,7 @@ namespace Ice.Tablesets
             {
                 this._CrawlRecords = value;
                 if (_trackChanges) {
-                    this.SetSpecifiedProperty(1, true);
+                    this.SetSpecifiedProperty((int)ESIndexLogRowColumnName.CrawlRecords, true);
                 }
             }
         }
@@ -313,7 +313,7 @@ namespace Ice.Tablesets
 		{
 			this._CrawlRecords = 0;
 			if ( this._trackChanges ) {
-				this.SetSpecifiedProperty(1, false);
+				this.SetSpecifiedProperty((int)ESIndexLogRowColumnName.CrawlRecords, false);
 			}
 		}
         /// <summary>
@@ -332,7 +332,7 @@ namespace Ice.Tablesets
             {
                 this._DistinctWords = value;
                 if (_trackChanges) {
-                    this.SetSpecifiedProperty(2, true);
+                    this.SetSpecifiedProperty((int)ESIndexLogRowColumnName.DistinctWords, true);
                 }
             }
         }
@@ -343,7 +343,7 @@ namespace Ice.Tablesets
 		{
 			this._DistinctWords = 0;
 			if ( this._trackChanges ) {
-				this.SetSpecifiedProperty(2, false);
+				this.SetSpecifiedProperty((int)ESIndexLogRowColumnName.DistinctWords, false);
 			}
 		}
         /// <summary>
@@ -362,7 +362,7 @@ namespace Ice.Tablesets
             {
                 this._TotalDuration = value;
                 if (_trackChanges) {
-                    this.SetSpecifiedProperty(3, true);
+                    this.SetSpecifiedProperty((int)ESIndexLogRowColumnName.TotalDuration, true);
                 }
             }
         }
@@ -373,7 +373,7 @@ namespace Ice.Tablesets
 		{
 			this._TotalDuration = default(decimal);
 			if ( this._trackChanges ) {
-				this.SetSpecifiedProperty(3, false);
+				this.SetSpecifiedProperty((int)ESIndexLogRowColumnName.TotalDuration, false);
 			}
 		}
         /// <summary>
@@ -392,7 +392,7 @@ namespace Ice.Tablesets
             {
                 this._Exceptions = value;
                 if (_trackChanges) {
-                    this.SetSpecifiedProperty(4, true);
+                    this.SetSpecifiedProperty((int)ESIndexLogRowColumnName.Exceptions, true);
                 }
             }
         }
@@ -403,7 +403,7 @@ namespace Ice.Tablesets
 		{
 			this._Exceptions = 0;
 			if ( this._trackChanges ) {
-				this.SetSpecifiedProperty(4, false);
+				this.SetSpecifiedProperty((int)ESIndexLogRowColumnName.Exceptions, false);
 			}
 		}
         /// <summary>
@@ -422,7 +422,7 @@ namespace Ice.Tablesets
             {
                 this._RecordCount = value;
                 if (_trackChanges) {
-                    this.SetSpecifiedProperty(5, true);
+                    this.SetSpecifiedProperty((int)ESIndexLogRowColumnName.RecordCount, true);
                 }
             }
         }
@@ -433,7 +433,7 @@ namespace Ice.Tablesets
 		{
 			this._RecordCount = 0;
 			if ( this._trackChanges ) {
-				this.SetSpecifiedProperty(5, false);
+				this.SetSpecifiedProperty((int)ESIndexLogRowColumnName.RecordCount, false);
 			}
 		}
         /// <summary>
@@ -452,7 +452,7 @@ namespace Ice.Tablesets
             {
                 this._SearchIndexName = value;
                 if (_trackChanges) {
-                    this.SetSpecifiedProperty(6, true);
+                    this.SetSpecifiedProperty((int)ESIndexLogRowColumnName.SearchIndexName, true);
                 }
             }
         }
@@ -463,7 +463,7 @@ namespace Ice.Tablesets
 		{
 			this._SearchIndexName = string.Empty;
 			if ( this._trackChanges ) {
-				this.SetSpecifiedProperty(6, false);
+				this.SetSpecifiedProperty((int)ESIndexLogRowColumnName.SearchIndexName, false);
 			}
 		}
         /// <summary>
@@ -482,7 +482,7 @@ namespace Ice.Tablesets
             {
                 this._Start = value;
                 if (_trackChanges) {
-                    this.SetSpecifiedProperty(7, true);
+                    this.SetSpecifiedProperty((int)ESIndexLogRowColumnName.Start, true);
                 }
             }
         }
@@ -493,7 +493,7 @@ namespace Ice.Tablesets
 		{
 			this._Start = default(System.Nullable<System.DateTime>);
 			if ( this._trackChanges ) {
-				this.SetSpecifiedProperty(7, false);
+				this.SetSpecifiedProperty((int)ESIndexLogRowColumnName.Start, false);
 			}
 		}
         /// <summary>
@@ -512,7 +512,7 @@ namespace Ice.Tablesets
             {
                 this._SysRowID = value;
                 if (_trackChanges) {
-                    this.SetSpecifiedProperty(8, true);
+                    this.SetSpecifiedProperty((int)ESIndexLogRowColumnName.SysRowID, true);
                 }
             }
         }
@@ -523,7 +523,7 @@ namespace Ice.Tablesets
 		{
 			this._SysRowID = System.Guid.Empty;
 			if ( this._trackChanges ) {
-				this.SetSpecifiedProperty(8, false);
+				this.SetSpecifiedProperty((int)ESIndexLogRowColumnName.SysRowID, false);
 			}
 		}
         /// <summary>
@@ -542,7 +542,7 @@ namespace Ice.Tablesets
             {
                 this._RowMod = value;
                 if (_trackChanges) {
-                    this.SetSpecifiedProperty(9, true);
+                    this.SetSpecifiedProperty((int)ESIndexLogRowColumnName.RowMod, true);
                 }
             }
         }

@@ -212,7 +212,7 @@ namespace Ice.Tablesets
         public override void InitializeRow()
         {
             base.InitializeRow();
-            base.CreateSpecificProperties(5);
+            base.CreateSpecificProperties((int)SearchableBAQRowColumnName.SpecifiedProperties);
             InitializeValues(this);
         }
         
@@ -234,7 +234,7 @@ namespace Ice.Tablesets
             {
                 this._QueryID = value;
                 if (_trackChanges) {
-                    this.SetSpecifiedProperty(0, true);
+                    this.SetSpecifiedProperty((int)SearchableBAQRowColumnName.QueryID, true);
                 }
             }
         }
@@ -245,7 +245,7 @@ namespace Ice.Tablesets
 		{
 			this._QueryID = string.Empty;
 			if ( this._trackChanges ) {
-				this.SetSpecifiedProperty(0, false);
+				this.SetSpecifiedProperty((int)SearchableBAQRowColumnName.QueryID, false);
 			}
 		}
         /// <summary>
@@ -264,7 +264,7 @@ namespace Ice.Tablesets
             {
                 this._Company = value;
                 if (_trackChanges) {
-                    this.SetSpecifiedProperty(1, true);
+                    this.SetSpecifiedProperty((int)SearchableBAQRowColumnName.Company, true);
                 }
             }
         }
@@ -275,7 +275,7 @@ namespace Ice.Tablesets
 		{
 			this._Company = string.Empty;
 			if ( this._trackChanges ) {
-				this.SetSpecifiedProperty(1, false);
+				this.SetSpecifiedProperty((int)SearchableBAQRowColumnName.Company, false);
 			}
 		}
         /// <summary>
@@ -294,7 +294,7 @@ namespace Ice.Tablesets
             {
                 this._Description = value;
                 if (_trackChanges) {
-                    this.SetSpecifiedProperty(2, true);
+                    this.SetSpecifiedProperty((int)SearchableBAQRowColumnName.Description, true);
                 }
             }
         }
@@ -305,7 +305,7 @@ namespace Ice.Tablesets
 		{
 			this._Description = string.Empty;
 			if ( this._trackChanges ) {
-				this.SetSpecifiedProperty(2, false);
+				this.SetSpecifiedProperty((int)SearchableBAQRowColumnName.Description, false);
 			}
 		}
         /// <summary>
@@ -324,7 +324,7 @@ namespace Ice.Tablesets
             {
                 this._SysRowID = value;
                 if (_trackChanges) {
-                    this.SetSpecifiedProperty(3, true);
+                    this.SetSpecifiedProperty((int)SearchableBAQRowColumnName.SysRowID, true);
                 }
             }
         }
@@ -335,7 +335,7 @@ namespace Ice.Tablesets
 		{
 			this._SysRowID = System.Guid.Empty;
 			if ( this._trackChanges ) {
-				this.SetSpecifiedProperty(3, false);
+				this.SetSpecifiedProperty((int)SearchableBAQRowColumnName.SysRowID, false);
 			}
 		}
         /// <summary>
@@ -354,7 +354,7 @@ namespace Ice.Tablesets
             {
                 this._RowMod = value;
                 if (_trackChanges) {
-                    this.SetSpecifiedProperty(4, true);
+                    this.SetSpecifiedProperty((int)SearchableBAQRowColumnName.RowMod, true);
                 }
             }
         }
