@@ -108,7 +108,7 @@ namespace Ice.Tablesets
         }
         public void SetTitlePositionUnspecified()
         {
-            this._TitlePosition = ((int)(-1));
+            this._TitlePosition = -1;
             if (this._trackChanges)
             {
                 this.SetSpecifiedProperty(((int)(ESIndexBAQFieldRow.ESIndexBAQFieldRowColumnName.TitlePosition)), false);
@@ -133,7 +133,7 @@ namespace Ice.Tablesets
         }
         public void SetKeyPositionUnspecified()
         {
-            this._KeyPosition = ((int)(-1));
+            this._KeyPosition = -1;
             if (this._trackChanges)
             {
                 this.SetSpecifiedProperty(((int)(ESIndexBAQFieldRow.ESIndexBAQFieldRowColumnName.KeyPosition)), false);
@@ -564,8 +564,8 @@ namespace Ice.Tablesets
         protected static void InitializeValues(ESIndexBAQFieldRow row)
         {
             row._FieldName = string.Empty;
-            row._TitlePosition = ((int)(-1));
-            row._KeyPosition = ((int)(-1));
+            row._TitlePosition = -1;
+            row._KeyPosition = -1;
             row._IsIndexed = true;
             row._ShowInThumbnail = true;
             row._HideIfDefaultValue = false;

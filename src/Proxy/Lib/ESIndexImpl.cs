@@ -34,7 +34,7 @@ namespace Ice.Proxy.Lib
             this.HandleContractInitCall(true);
             if ((Ice.Diagnostics.DataTracer.TraceVerbose == true))
             {
-                this.AddTraceParam("indexTableset", "Ice.Lib.ESIndexDataSet", "", ((int)(Ice.Diagnostics.DataTracer.TraceDataSetsSwitch.Level) >= 3 ? (object)indexTableset.Copy() : (object)indexTableset.Clone()));
+                this.AddTraceParam("indexTableset", "Ice.Lib.ESIndexDataSet", "", (Ice.Diagnostics.DataTracer.TraceDataSetsSwitch.Level >= TraceLevel.Info ? indexTableset.Copy() : indexTableset.Clone()));
             }
             ESIndexTableset impl_indexTableset = new ESIndexTableset();
             DatasetAdapter.Copy(indexTableset, impl_indexTableset, false);
@@ -50,7 +50,7 @@ namespace Ice.Proxy.Lib
                         if (((Ice.Diagnostics.DataTracer.TraceVerbose == true) 
                                     && (Ice.Diagnostics.DataTracer.ReturnDataVerbose == true)))
                         {
-                            this.AddTraceReturnValue("indexTableset", "Ice.Tablesets.ESIndexTableset", "out", (object)indexTableset.Copy());
+                            this.AddTraceReturnValue("indexTableset", "Ice.Tablesets.ESIndexTableset", "out", indexTableset.Copy());
                         }
                         break;
                     }
@@ -76,7 +76,7 @@ namespace Ice.Proxy.Lib
             this.HandleContractInitCall(true);
             if ((Ice.Diagnostics.DataTracer.TraceVerbose == true))
             {
-                this.AddTraceParam("indexTableset", "Ice.Lib.ESIndexDataSet", "", ((int)(Ice.Diagnostics.DataTracer.TraceDataSetsSwitch.Level) >= 3 ? (object)indexTableset.Copy() : (object)indexTableset.Clone()));
+                this.AddTraceParam("indexTableset", "Ice.Lib.ESIndexDataSet", "", (Ice.Diagnostics.DataTracer.TraceDataSetsSwitch.Level >= TraceLevel.Info ? indexTableset.Copy() : indexTableset.Clone()));
             }
             ESIndexTableset impl_indexTableset = new ESIndexTableset();
             DatasetAdapter.Copy(indexTableset, impl_indexTableset, false);
@@ -92,7 +92,7 @@ namespace Ice.Proxy.Lib
                         if (((Ice.Diagnostics.DataTracer.TraceVerbose == true) 
                                     && (Ice.Diagnostics.DataTracer.ReturnDataVerbose == true)))
                         {
-                            this.AddTraceReturnValue("indexTableset", "Ice.Tablesets.ESIndexTableset", "out", (object)indexTableset.Copy());
+                            this.AddTraceReturnValue("indexTableset", "Ice.Tablesets.ESIndexTableset", "out", indexTableset.Copy());
                         }
                         break;
                     }
@@ -734,7 +734,7 @@ namespace Ice.Proxy.Lib
             this.HandleContractInitCall(true);
             if ((Ice.Diagnostics.DataTracer.TraceVerbose == true))
             {
-                this.AddTraceParam("indexTableset", "Ice.Lib.ESIndexDataSet", "", ((int)(Ice.Diagnostics.DataTracer.TraceDataSetsSwitch.Level) >= 3 ? (object)indexTableset.Copy() : (object)indexTableset.Clone()));
+                this.AddTraceParam("indexTableset", "Ice.Lib.ESIndexDataSet", "", (Ice.Diagnostics.DataTracer.TraceDataSetsSwitch.Level >= TraceLevel.Info ? indexTableset.Copy() : indexTableset.Clone()));
                 this.AddTraceParam("indexName", "System.String", "", indexName);
                 this.AddTraceParam("queryId", "System.String", "", queryId);
             }
@@ -758,7 +758,7 @@ namespace Ice.Proxy.Lib
                                     && (Ice.Diagnostics.DataTracer.ReturnDataVerbose == true)))
                         {
                             this.AddTraceReturnValue("returnDS", "Ice.Lib.ESIndexDataSet", "", local_returnDS.Copy());
-                            this.AddTraceReturnValue("indexTableset", "Ice.Tablesets.ESIndexTableset", "out", (object)indexTableset.Copy());
+                            this.AddTraceReturnValue("indexTableset", "Ice.Tablesets.ESIndexTableset", "out", indexTableset.Copy());
                         }
                         break;
                     }
@@ -785,7 +785,7 @@ namespace Ice.Proxy.Lib
             this.HandleContractInitCall(true);
             if ((Ice.Diagnostics.DataTracer.TraceVerbose == true))
             {
-                this.AddTraceParam("indexTableset", "Ice.Lib.ESIndexDataSet", "", ((int)(Ice.Diagnostics.DataTracer.TraceDataSetsSwitch.Level) >= 3 ? (object)indexTableset.Copy() : (object)indexTableset.Clone()));
+                this.AddTraceParam("indexTableset", "Ice.Lib.ESIndexDataSet", "", (Ice.Diagnostics.DataTracer.TraceDataSetsSwitch.Level >= TraceLevel.Info ? indexTableset.Copy() : indexTableset.Clone()));
                 this.AddTraceParam("queryId", "System.String", "", queryId);
             }
             Ice.Lib.ESIndexDataSet local_returnDS = new Ice.Lib.ESIndexDataSet();
@@ -808,7 +808,7 @@ namespace Ice.Proxy.Lib
                                     && (Ice.Diagnostics.DataTracer.ReturnDataVerbose == true)))
                         {
                             this.AddTraceReturnValue("returnDS", "Ice.Lib.ESIndexDataSet", "", local_returnDS.Copy());
-                            this.AddTraceReturnValue("indexTableset", "Ice.Tablesets.ESIndexTableset", "out", (object)indexTableset.Copy());
+                            this.AddTraceReturnValue("indexTableset", "Ice.Tablesets.ESIndexTableset", "out", indexTableset.Copy());
                         }
                         break;
                     }
