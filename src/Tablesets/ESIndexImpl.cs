@@ -176,7 +176,7 @@ namespace Ice.Tablesets
         {
             get
             {
-                return ((FindByPKDelegate)((IIceTable xTable, System.Data.DataRow dr) => ((ESIndexTable)(xTable)).Any((rr) => string.Equals(rr.SearchIndexName, ((string)(dr["SearchIndexName"])), StringComparison.OrdinalIgnoreCase)))) ;
+                return (IIceTable xTable, System.Data.DataRow dr) => ((ESIndexTable)(xTable)).Any((rr) => string.Equals(rr.SearchIndexName, ((string)(dr["SearchIndexName"])), StringComparison.OrdinalIgnoreCase));
             }
         }
         
@@ -739,8 +739,8 @@ namespace Ice.Tablesets
         {
             get
             {
-                return ((GetKeyValuesDelegate)(() => new object[] {
-                            this.SearchIndexName}));
+                return () => new object[] {
+                            this.SearchIndexName};
             }
         }
 
@@ -748,8 +748,8 @@ namespace Ice.Tablesets
         {
             get
             {
-                return ((GetKeyNamesDelegate)(() => new string[] {
-                            "SearchIndexName"}));
+                return () => new string[] {
+                            "SearchIndexName"};
             }
         }
 
@@ -757,8 +757,8 @@ namespace Ice.Tablesets
         {
             get
             {
-                return ((GetKeysNameValuePairsDelegate)(() => new System.Collections.Generic.KeyValuePair<string, object>[] {
-                            new System.Collections.Generic.KeyValuePair<string, object>("SearchIndexName", (object)this.SearchIndexName)}));
+                return () => new System.Collections.Generic.KeyValuePair<string, object>[] {
+                            new System.Collections.Generic.KeyValuePair<string, object>("SearchIndexName", this.SearchIndexName)};
             }
         }
 
@@ -876,7 +876,7 @@ namespace Ice.Tablesets
         {
             get
             {
-                return ((FindByPKDelegate)((IIceTable xTable, System.Data.DataRow dr) => ((ESIndexBAQTable)(xTable)).Any((rr) => (string.Equals(rr.SearchIndexName, ((string)(dr["SearchIndexName"])), StringComparison.OrdinalIgnoreCase) && string.Equals(rr.QueryID, ((string)(dr["QueryID"])), StringComparison.OrdinalIgnoreCase))))) ;
+                return (IIceTable xTable, System.Data.DataRow dr) => ((ESIndexBAQTable)(xTable)).Any((rr) => (string.Equals(rr.SearchIndexName, ((string)(dr["SearchIndexName"])), StringComparison.OrdinalIgnoreCase) && string.Equals(rr.QueryID, ((string)(dr["QueryID"])), StringComparison.OrdinalIgnoreCase)));
             }
         }
         
